@@ -155,9 +155,9 @@ namespace FiscalNET
         /// <returns>El código del estado</returns>
         public Int32 LastItemDiscount(double dblVar1, string byVar2)
         {
-            // double.ToString uses the current culture. Under a culture with a comma separator,
-            // 12.5 is sent as "12,5".
-            string strCommand = "@LastItemDiscount|" + dblVar1.ToString() + "|" + byVar2;
+            // The invariant culture keeps "." as the decimal mark, so 12.5 is sent as "12.5" under
+            // any culture.
+            string strCommand = "@LastItemDiscount|" + dblVar1.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar2;
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -252,9 +252,9 @@ namespace FiscalNET
         /// <returns>El código del estado</returns>
         public Int32 TotalTender(Int16 nVar1, double dblVar2)
         {
-            // The amount uses culture-dependent formatting through double.ToString, for example
-            // "@TotalTender|1|20.5" or "@TotalTender|1|20,5".
-            string strCommand = "@TotalTender|" + nVar1.ToString() + "|" + dblVar2.ToString();
+            // The amount is formatted with the invariant culture, for example
+            // "@TotalTender|1|20.5" under any culture.
+            string strCommand = "@TotalTender|" + nVar1.ToString() + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -271,7 +271,7 @@ namespace FiscalNET
         {
             // Price and quantity use double.ToString, which can give exponent notation for very
             // small or very large values. Ranges are not checked here.
-            string strCommand = "@PrintRefundItem|" + strVar1 + "|" + dblVar2.ToString() + "|" + dblVar3.ToString() + "|" + nVar4.ToString();
+            string strCommand = "@PrintRefundItem|" + strVar1 + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + nVar4.ToString();
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -287,9 +287,8 @@ namespace FiscalNET
         public Int32 PrintDebitItem (string strVar1, double dblVar2, double dblVar3, Int16 nVar4)
         {
             // This has the same field order as PrintRefundItem: description, price, quantity, tax
-            // category. For example ("PAN", 1.5, 2, 1) sends "@PrintDebitItem|PAN|1.5|2|1" under
-            // an invariant-style culture.
-            string strCommand = "@PrintDebitItem|" + strVar1 + "|" + dblVar2.ToString() + "|" + dblVar3.ToString() + "|" + nVar4.ToString();
+            // category. For example ("PAN", 1.5, 2, 1) sends "@PrintDebitItem|PAN|1.5|2|1".
+            string strCommand = "@PrintDebitItem|" + strVar1 + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + nVar4.ToString();
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -320,7 +319,7 @@ namespace FiscalNET
         {
             // The item code goes last, after the tax category. Swapping those fields changes how
             // the printer reads the line.
-            string strCommand = "@PrintLineItem|" + strVar1 + "|" + dblVar2.ToString() + "|" + dblVar3.ToString() + "|" + nVar4.ToString() + "|" + byVar5;
+            string strCommand = "@PrintLineItem|" + strVar1 + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + nVar4.ToString() + "|" + byVar5;
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -334,8 +333,8 @@ namespace FiscalNET
         /// <returns>El código del estado</returns>
         public Int32 PrintCashItem(Int16 nVar1, double dblVar2, string byVar3)
         {
-            // The amount is formatted by the current culture before it is sent.
-            string strCommand = "@PrintCashItem|" + nVar1.ToString() + "|" + dblVar2.ToString() + "|" + byVar3;
+            // The amount is formatted with the invariant culture before it is sent.
+            string strCommand = "@PrintCashItem|" + nVar1.ToString() + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar3;
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }
@@ -393,9 +392,9 @@ namespace FiscalNET
         /// <returns>El código del estado</returns>
         public Int32 ProgramTaxes(string byVar1, double dblVar2, string byVar3, double dblVar4, string byVar5, double dblVar6)
         {
-            // Three letter-and-rate pairs are sent in a fixed order. Each rate is formatted by the
-            // current culture.
-            string strCommand = "@ProgramTaxes|" + byVar1 + "|"  + dblVar2.ToString() + "|" + byVar3 + "|"+ dblVar4.ToString() + "|" + byVar5 + "|" + dblVar6.ToString();
+            // Three letter-and-rate pairs are sent in a fixed order. Each rate is formatted with
+            // the invariant culture.
+            string strCommand = "@ProgramTaxes|" + byVar1 + "|"  + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar3 + "|"+ dblVar4.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar5 + "|" + dblVar6.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Int32 nRetVal = IF_WRITE(strCommand);
             return nRetVal;
         }

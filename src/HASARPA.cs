@@ -143,11 +143,9 @@ namespace FiscalNET
 
         public int PrintLineItem(string strVar1, double dblVar2, double dblVar3, double dblVar4, string byVar5, string strVar6)
         {
-            // The doubles use ToString() with no culture, so the decimal separator follows the
-            // current thread culture. For example, 12.5 is sent as "12.5" under an English or
-            // invariant culture and as "12,5" under one that uses a comma. HasarTicket formats
-            // with the invariant culture instead.
-            var strCommand = "@PrintLineItem" + "|" + strVar1 + "|" + dblVar2.ToString() + "|" + dblVar3.ToString() + "|" + dblVar4.ToString() + "|" + byVar5 + "|" + strVar6;
+            // The doubles are formatted with the invariant culture, as in HasarTicket, so 12.5 is
+            // sent as "12.5" under any culture.
+            var strCommand = "@PrintLineItem" + "|" + strVar1 + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar4.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar5 + "|" + strVar6;
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -163,9 +161,9 @@ namespace FiscalNET
 
         public int TotalTender(string strVar1, double dblVar2, string byVar3, short nVar4)
         {
-            // The amount uses the current culture's separator. nVar4 is a short, so it is limited
-            // to -32768..32767 and is written as plain digits.
-            var strCommand = "@TotalTender" + "|" + strVar1 + "|" + dblVar2.ToString() + "|" + byVar3 + "|" + nVar4.ToString();
+            // The amount uses the invariant culture's "." separator. nVar4 is a short, so it is
+            // limited to -32768..32767 and is written as plain digits.
+            var strCommand = "@TotalTender" + "|" + strVar1 + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + byVar3 + "|" + nVar4.ToString();
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -203,9 +201,9 @@ namespace FiscalNET
 
         public int SetIVARates(double dblVar1, double dblVar2, double dblVar3, double dblVar4, string strVar5)
         {
-            // All four rates use the same culture-dependent formatting as PrintLineItem. For
-            // example, 21 is sent as "21", and 10.5 as "10.5" or "10,5" depending on the culture.
-            var strCommand = "@SetIVARates" + "|" + dblVar1.ToString() + "|" + dblVar2.ToString() + "|" + dblVar3.ToString() + "|" + dblVar4.ToString() + "|" + strVar5;
+            // All four rates use the same invariant formatting as PrintLineItem. For example, 21 is
+            // sent as "21", and 10.5 as "10.5".
+            var strCommand = "@SetIVARates" + "|" + dblVar1.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar2.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + dblVar4.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + strVar5;
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
