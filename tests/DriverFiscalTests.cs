@@ -12,18 +12,11 @@ namespace FiscalNET.Tests
         const int NotReadyBit = 1;
         const int NotUnderstoodBit = 4;
 
-        static List<DriverFiscal.DriverError> Watch(DriverFiscal printer)
-        {
-            List<DriverFiscal.DriverError> events = new List<DriverFiscal.DriverError>();
-            printer.OnDriverEvent += events.Add;
-            return events;
-        }
-
         [Fact]
         public void PrinterSelectsModelAndReportsUnknownOnes()
         {
             EpsonTicket printer = new EpsonTicket();
-            List<DriverFiscal.DriverError> events = Watch(printer);
+            List<DriverFiscal.DriverError> events = Port.Watch(printer);
             Assert.Equal("TM2000", printer.Printer);
 
             printer.Printer = "h715";
@@ -40,7 +33,7 @@ namespace FiscalNET.Tests
         public void OpenAndClosePort()
         {
             EpsonTicket printer = new EpsonTicket();
-            List<DriverFiscal.DriverError> events = Watch(printer);
+            List<DriverFiscal.DriverError> events = Port.Watch(printer);
             string port = Path.GetTempFileName();
 
             Assert.Equal(0, printer.IF_OPEN(port, 9600));
@@ -56,7 +49,7 @@ namespace FiscalNET.Tests
         public void WriteSendsCommandAndReportsFailures()
         {
             EpsonTicket printer = new EpsonTicket();
-            List<DriverFiscal.DriverError> events = Watch(printer);
+            List<DriverFiscal.DriverError> events = Port.Watch(printer);
             List<string> status = new List<string>();
             printer.OnFiscalEvent += (printerCode, fiscalCode) => status.Add(printerCode + "/" + fiscalCode);
             string port = Path.GetTempFileName();

@@ -14,10 +14,19 @@ namespace FiscalNET.Tests
     /// </summary>
     static class Port
     {
-        public static string[] Print<T>(T printer, Action<T> document) where T : DriverFiscal
+        /// <summary>
+        /// Collects the driver events that the printer raises from now on.
+        /// </summary>
+        public static List<DriverFiscal.DriverError> Watch(DriverFiscal printer)
         {
             List<DriverFiscal.DriverError> events = new List<DriverFiscal.DriverError>();
             printer.OnDriverEvent += events.Add;
+            return events;
+        }
+
+        public static string[] Print<T>(T printer, Action<T> document) where T : DriverFiscal
+        {
+            List<DriverFiscal.DriverError> events = Watch(printer);
             string port = Path.GetTempFileName();
             try
             {
