@@ -440,10 +440,12 @@ namespace FiscalNET
                 m_hFiscalPort = IntPtr.Zero;
             }
             m_hFiscalPort = pfnOpenSerialPort(strPort, nSpeed);
-            // The driver signals an open failure with -1, not zero. This path raises only the
-            // event and returns -1, and never throws even with Exceptions on.
+            // The driver signals an open failure with -1, not zero. The handle is cleared so that
+            // later writes report Error_NoPort. This path raises only the event and returns -1,
+            // and never throws even with Exceptions on.
             if (m_hFiscalPort == (IntPtr)(-1))
             {
+                m_hFiscalPort = IntPtr.Zero;
                 if (OnDriverEvent != null)
                 {
                     OnDriverEvent(DriverError.Error_NoPort);
@@ -742,11 +744,13 @@ namespace FiscalNET
             pfnGetVersion = GetProcAddressEx<PFNGETVERSION>(hDll, "GetVer");
             if (pfnGetVersion == null)
             {
+                FreeLibrary(hDll);
                 return false;
             }
             pStr = pfnGetVersion();
             if (pStr == IntPtr.Zero)
             {
+                FreeLibrary(hDll);
                 return false;
             }
             strVer = Marshal.PtrToStringAnsi(pStr);
