@@ -1,5 +1,3 @@
-using Microsoft.Win32;
-
 namespace FiscalNET
 {
     /// <summary>
@@ -48,35 +46,35 @@ namespace FiscalNET
 
         public int StatusExtra()
         {
-            var strCommand = "@StatusExtra" + "";
+            var strCommand = "@StatusExtra";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int GetConfigCFData()
         {
-            var strCommand = "@GetConfigCFData" + "";
+            var strCommand = "@GetConfigCFData";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int GetSerial()
         {
-            var strCommand = "@GetSerial" + "";
+            var strCommand = "@GetSerial";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int GetPrinterVersion()
         {
-            var strCommand = "@GetPrinterVersion" + "";
+            var strCommand = "@GetPrinterVersion";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int GetInitData()
         {
-            var strCommand = "@GetInitData" + "";
+            var strCommand = "@GetInitData";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -119,7 +117,7 @@ namespace FiscalNET
 
         public int GetWorkingMemory()
         {
-            var strCommand = "@GetWorkingMemory" + "";
+            var strCommand = "@GetWorkingMemory";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -154,7 +152,7 @@ namespace FiscalNET
         {
             // This sends the bare command with no fields, unlike HasarTicket.Subtotal, which sends
             // three.
-            var strCommand = "@Subtotal" + "";
+            var strCommand = "@Subtotal";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -210,14 +208,14 @@ namespace FiscalNET
 
         public int GetIVARates()
         {
-            var strCommand = "@GetIVARates" + "";
+            var strCommand = "@GetIVARates";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int Cancel()
         {
-            var strCommand = "@Cancel" + "";
+            var strCommand = "@Cancel";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -239,7 +237,7 @@ namespace FiscalNET
 
         public int CutPaper()
         {
-            var strCommand = "@CutPaper" + "";
+            var strCommand = "@CutPaper";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -253,7 +251,7 @@ namespace FiscalNET
 
         public int GetDateTime()
         {
-            var strCommand = "@GetDateTime" + "";
+            var strCommand = "@GetDateTime";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -310,14 +308,14 @@ namespace FiscalNET
         /// </summary>
         public int OpenDrawer1()
         {
-            var strCommand = "@OpenDrawer1" + "";
+            var strCommand = "@OpenDrawer1";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int OpenDrawer2()
         {
-            var strCommand = "@OpenDrawer2" + "";
+            var strCommand = "@OpenDrawer2";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -345,7 +343,7 @@ namespace FiscalNET
 
         public int GetPublicKey()
         {
-            var strCommand = "@GetPublicKey" + "";
+            var strCommand = "@GetPublicKey";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
@@ -366,14 +364,14 @@ namespace FiscalNET
 
         public int GetAuditNextBlock()
         {
-            var strCommand = "@GetAuditNextBlock" + "";
+            var strCommand = "@GetAuditNextBlock";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
 
         public int GetAuditSeqNum()
         {
-            var strCommand = "@GetAuditSeqNum" + "";
+            var strCommand = "@GetAuditSeqNum";
             int nRet = IF_WRITE(strCommand);
             return nRet;
         }
