@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Globalization;
 
 namespace FiscalNET
@@ -26,743 +25,743 @@ namespace FiscalNET
         /// </summary>
         public int OpenPrinter(System.Int16 nVar1, System.Int16 nVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Sends "@OpenPrinter|a|b", for example "@OpenPrinter|1|9600" for nVar1 = 1 and nVar2
             // = 9600.
-            d = "@OpenPrinter" + "|" + nVar1.ToString() + "|" + nVar2.ToString();
+            strCommand = "@OpenPrinter" + "|" + nVar1.ToString() + "|" + nVar2.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ClosePrinter()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ClosePrinter";
+            strCommand = "@ClosePrinter";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int TrainingMode(string byVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@TrainingMode" + "|" + byVar1;
+            strCommand = "@TrainingMode" + "|" + byVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int Login(System.Int16 nVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@Login" + "|" + nVar1.ToString();
+            strCommand = "@Login" + "|" + nVar1.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int Logoff()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@Logoff";
+            strCommand = "@Logoff";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetCustomerData(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@SetCustomerData" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@SetCustomerData" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetCustomerTIN(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@SetCustomerTIN" + "|" + strVar1;
+            strCommand = "@SetCustomerTIN" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetCustomerInfo1(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@SetCustomerInfo1" + "|" + strVar1;
+            strCommand = "@SetCustomerInfo1" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetCustomerInfo2(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@SetCustomerInfo2" + "|" + strVar1;
+            strCommand = "@SetCustomerInfo2" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetCustomerExtraData(string strVar1, string strVar2, string strVar3)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Three string fields are always emitted, and null strings become empty fields.
-            d = "@SetCustomerExtraData" + "|" + strVar1 + "|" + strVar2 + "|" + strVar3;
+            strCommand = "@SetCustomerExtraData" + "|" + strVar1 + "|" + strVar2 + "|" + strVar3;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintLineItem(string strVar1, double dblVar2, double dblVar3, System.Int16 nVar4, string byVar5)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Doubles are formatted with the invariant culture so the decimal mark is always ".".
             // Under a culture that uses a comma, 12.5 would otherwise go out as "12,5". Default
             // double formatting can still switch to exponent form for very small or very large
             // values: 0.00001 becomes "1E-05" and 1e16 becomes "1E+16". Int16 values have no group
             // separators, so their culture-sensitive ToString only matters for the minus sign.
-            d = "@PrintLineItem" + "|" + strVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(CultureInfo.InvariantCulture) + "|" + nVar4.ToString() + "|" + byVar5;
+            strCommand = "@PrintLineItem" + "|" + strVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(CultureInfo.InvariantCulture) + "|" + nVar4.ToString() + "|" + byVar5;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int LastItemCancel()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@LastItemCancel";
+            strCommand = "@LastItemCancel";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int Subtotal()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@Subtotal";
+            strCommand = "@Subtotal";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int LastItemDiscount(double dblVar1, string byVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Same invariant formatting as the other amounts, so a discount of 10.5 is sent as
             // "10.5".
-            d = "@LastItemDiscount" + "|" + dblVar1.ToString(CultureInfo.InvariantCulture) + "|" + byVar2;
+            strCommand = "@LastItemDiscount" + "|" + dblVar1.ToString(CultureInfo.InvariantCulture) + "|" + byVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DirectPayment(System.Int16 nVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@DirectPayment" + "|" + nVar1.ToString();
+            strCommand = "@DirectPayment" + "|" + nVar1.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int TotalTender(System.Int16 nVar1, double dblVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Produces, for example, "@TotalTender|1|100.25" for nVar1 = 1 and dblVar2 = 100.25.
-            d = "@TotalTender" + "|" + nVar1.ToString() + "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
+            strCommand = "@TotalTender" + "|" + nVar1.ToString() + "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintFiscalText(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintFiscalText" + "|" + strVar1;
+            strCommand = "@PrintFiscalText" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int RefundItem(string strVar1, double dblVar2, double dblVar3, System.Int16 nVar4)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Same field layout as PrintLineItem without the trailing byVar5 field. The two
             // doubles keep the invariant "." decimal mark.
-            d = "@RefundItem" + "|" + strVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(CultureInfo.InvariantCulture) + "|" + nVar4.ToString();
+            strCommand = "@RefundItem" + "|" + strVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + dblVar3.ToString(CultureInfo.InvariantCulture) + "|" + nVar4.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int RefundClose(double dblVar1, System.Int16 nVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The amount comes first and the Int16 second, which is the reverse of TotalTender's
             // order.
-            d = "@RefundClose" + "|" + dblVar1.ToString(CultureInfo.InvariantCulture) + "|" + nVar2.ToString();
+            strCommand = "@RefundClose" + "|" + dblVar1.ToString(CultureInfo.InvariantCulture) + "|" + nVar2.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int Cancel()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@Cancel";
+            strCommand = "@Cancel";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int BarCode(System.Int16 nVar1, string strVar2, string byVar3, string byVar4)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@BarCode" + "|" + nVar1.ToString() + "|" + strVar2 + "|" + byVar3 + "|" + byVar4;
+            strCommand = "@BarCode" + "|" + nVar1.ToString() + "|" + strVar2 + "|" + byVar3 + "|" + byVar4;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintCashItem(System.Int16 nVar1, double dblVar2, string byVar3)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The Int16 comes first, then the invariant-formatted amount, then byVar3.
-            d = "@PrintCashItem" + "|" + nVar1.ToString() + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + byVar3;
+            strCommand = "@PrintCashItem" + "|" + nVar1.ToString() + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + byVar3;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int CloseCashReceipt()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@CloseCashReceipt";
+            strCommand = "@CloseCashReceipt";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintNonFiscalText(string strVar1, string byVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintNonFiscalText" + "|" + strVar1 + "|" + byVar2;
+            strCommand = "@PrintNonFiscalText" + "|" + strVar1 + "|" + byVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int StatusRequest(string byVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@StatusRequest" + "|" + byVar1;
+            strCommand = "@StatusRequest" + "|" + byVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramTaxes(string byVar1, double dblVar2, string byVar3, double dblVar4, string byVar5, double dblVar6)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Three pairs of a string and an invariant-formatted double, sent in argument order.
             // For example ("1", 16, "2", 8, "3", 0) becomes "@ProgramTaxes|1|16|2|8|3|0". Whole
             // doubles carry no decimal part.
-            d = "@ProgramTaxes" + "|" + byVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + byVar3 + "|" + dblVar4.ToString(CultureInfo.InvariantCulture) + "|" + byVar5 + "|" + dblVar6.ToString(CultureInfo.InvariantCulture);
+            strCommand = "@ProgramTaxes" + "|" + byVar1 + "|" + dblVar2.ToString(CultureInfo.InvariantCulture) + "|" + byVar3 + "|" + dblVar4.ToString(CultureInfo.InvariantCulture) + "|" + byVar5 + "|" + dblVar6.ToString(CultureInfo.InvariantCulture);
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SaveTaxes()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@SaveTaxes";
+            strCommand = "@SaveTaxes";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramClerk(System.Int16 nVar1, string strVar2, string strVar3)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ProgramClerk" + "|" + nVar1.ToString() + "|" + strVar2 + "|" + strVar3;
+            strCommand = "@ProgramClerk" + "|" + nVar1.ToString() + "|" + strVar2 + "|" + strVar3;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramPaymentMedia(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ProgramPaymentMedia" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@ProgramPaymentMedia" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetDate(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The date is forwarded as text, so this method does not parse or validate it.
-            d = "@SetDate" + "|" + strVar1;
+            strCommand = "@SetDate" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetTime(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The time is forwarded as text, the same way as SetDate.
-            d = "@SetTime" + "|" + strVar1;
+            strCommand = "@SetTime" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramSymbol(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ProgramSymbol" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@ProgramSymbol" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ConfigureControllerByOne(System.Int16 nVar1, System.Int16 nVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ConfigureControllerByOne" + "|" + nVar1.ToString() + "|" + nVar2.ToString();
+            strCommand = "@ConfigureControllerByOne" + "|" + nVar1.ToString() + "|" + nVar2.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintConfigurationData()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintConfigurationData";
+            strCommand = "@PrintConfigurationData";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DailyClose(string byVar1, string byVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@DailyClose" + "|" + byVar1 + "|" + byVar2;
+            strCommand = "@DailyClose" + "|" + byVar1 + "|" + byVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DailyCloseByDate(string strVar1, string strVar2, string byVar3, string byVar4)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Both range bounds are sent as the caller's strings with no date parsing or
             // reformatting, so their format is whatever the caller supplies.
-            d = "@DailyCloseByDate" + "|" + strVar1 + "|" + strVar2 + "|" + byVar3 + "|" + byVar4;
+            strCommand = "@DailyCloseByDate" + "|" + strVar1 + "|" + strVar2 + "|" + byVar3 + "|" + byVar4;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DailyCloseByNumber(System.Int16 nVar1, System.Int16 nVar2, string byVar3, string byVar4)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The range bounds are Int16, so numbers above 32767 cannot be passed through this
             // overload.
-            d = "@DailyCloseByNumber" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + byVar3 + "|" + byVar4;
+            strCommand = "@DailyCloseByNumber" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + byVar3 + "|" + byVar4;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int Reprint()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@Reprint";
+            strCommand = "@Reprint";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ReprintByDate(string strVar1, string strVar2, string byVar3)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // The date strings pass through as given, the same way as in DailyCloseByDate.
-            d = "@ReprintByDate" + "|" + strVar1 + "|" + strVar2 + "|" + byVar3;
+            strCommand = "@ReprintByDate" + "|" + strVar1 + "|" + strVar2 + "|" + byVar3;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ReprintByNumber(System.Int16 nVar1, System.Int16 nVar2, string byVar3)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Int16 bounds limit the reprint range to 32767, the same as DailyCloseByNumber.
-            d = "@ReprintByNumber" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + byVar3;
+            strCommand = "@ReprintByNumber" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + byVar3;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ReprintByTIN(string strVar1, string byVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ReprintByTIN" + "|" + strVar1 + "|" + byVar2;
+            strCommand = "@ReprintByTIN" + "|" + strVar1 + "|" + byVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintAuditStatusReport()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintAuditStatusReport";
+            strCommand = "@PrintAuditStatusReport";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int OpenDrawer()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@OpenDrawer";
+            strCommand = "@OpenDrawer";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ResetPrinterBuffer()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ResetPrinterBuffer";
+            strCommand = "@ResetPrinterBuffer";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintTest()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintTest";
+            strCommand = "@PrintTest";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SetHeaderTrailer(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // nVar1 is sent before the text. A "|" inside strVar2 would add a field.
-            d = "@SetHeaderTrailer" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@SetHeaderTrailer" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int SendRawCommand(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // strVar1 is appended after a single "|" with no escaping. Any "|" it contains is sent
             // as is, and the whole command still begins with "@SendRawCommand".
-            d = "@SendRawCommand" + "|" + strVar1;
+            strCommand = "@SendRawCommand" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DisplayDateTime()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@DisplayDateTime";
+            strCommand = "@DisplayDateTime";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DisplayCommercial()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@DisplayCommercial";
+            strCommand = "@DisplayCommercial";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int DisplayMessage(string byVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@DisplayMessage" + "|" + byVar1 + "|" + strVar2;
+            strCommand = "@DisplayMessage" + "|" + byVar1 + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramCommercial(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ProgramCommercial" + "|" + strVar1;
+            strCommand = "@ProgramCommercial" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ProgramMessage(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ProgramMessage" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@ProgramMessage" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ModeSlip(string byVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ModeSlip" + "|" + byVar1;
+            strCommand = "@ModeSlip" + "|" + byVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int FormatCheck(System.Int16 nVar1, System.Int16 nVar2, System.Int16 nVar3, System.Int16 nVar4, System.Int16 nVar5, double dblVar6, string strVar7, string strVar8)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
             // Five Int16 fields, one invariant-formatted double and two strings, always in
             // parameter order. The command always has eight fields after the name, including empty
             // ones for null strings.
-            d = "@FormatCheck" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + nVar3.ToString() + "|" + nVar4.ToString() + "|" + nVar5.ToString() + "|" + dblVar6.ToString(CultureInfo.InvariantCulture) + "|" + strVar7 + "|" + strVar8;
+            strCommand = "@FormatCheck" + "|" + nVar1.ToString() + "|" + nVar2.ToString() + "|" + nVar3.ToString() + "|" + nVar4.ToString() + "|" + nVar5.ToString() + "|" + dblVar6.ToString(CultureInfo.InvariantCulture) + "|" + strVar7 + "|" + strVar8;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int FormatEndorse(System.Int16 nVar1, string strVar2)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@FormatEndorse" + "|" + nVar1.ToString() + "|" + strVar2;
+            strCommand = "@FormatEndorse" + "|" + nVar1.ToString() + "|" + strVar2;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintEndorse(System.Int16 nVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintEndorse" + "|" + nVar1.ToString();
+            strCommand = "@PrintEndorse" + "|" + nVar1.ToString();
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ModeValidation(string byVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ModeValidation" + "|" + byVar1;
+            strCommand = "@ModeValidation" + "|" + byVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int PrintValidation(string strVar1)
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@PrintValidation" + "|" + strVar1;
+            strCommand = "@PrintValidation" + "|" + strVar1;
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
         public int ReadMICR()
         {
-            string d;
-            int re;
+            string strCommand;
+            int nRetVal;
             
-            d = "@ReadMICR";
+            strCommand = "@ReadMICR";
             
-            re = IF_WRITE(d);
+            nRetVal = IF_WRITE(strCommand);
             
-            return re;
+            return nRetVal;
         }
 
     }
