@@ -331,8 +331,8 @@ namespace FiscalNET
             // "@PrintLineItem|A|2|1.5|21,00|" and so on.
             xTxt = "@PrintLineItem";
             xTxt += "|" + strVar1;
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
-            xTxt += "|" + dblVar3.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
+            xTxt += "|" + dblVar3.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + strVar4 ;
             xTxt += "|" + byVar5;
             xTxt += "|" + strVar6 ;
@@ -351,7 +351,7 @@ namespace FiscalNET
             // "10.25".
             xTxt = "@LastItemDiscount";
             xTxt += "|" + strVar1;
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + byVar3;
             xTxt += "|" + byVar4;
             xTxt += "|" + byVar5;
@@ -366,7 +366,7 @@ namespace FiscalNET
 
             xTxt = "@GeneralDiscount";
             xTxt += "|" + strVar1;
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + byVar3;
             xTxt += "|" + byVar4;
             xTxt += "|" + byVar5;
@@ -383,7 +383,7 @@ namespace FiscalNET
             // PF220 ReturnRecharge sends four fields in a different order.
             xTxt = "@ReturnRecharge";
             xTxt += "|" + strVar1;
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + strVar3;
             xTxt += "|" + byVar4;
             xTxt += "|" + strVar5;
@@ -396,15 +396,14 @@ namespace FiscalNET
 
         public int ChargeNonRegisteredTax(double dblVar1)
         {
-            string str;
-            int i;
+            string xTxt;
+            int GenericReturn;
 
-            // Same pattern with different local names: a single invariant-format number, so 3.5 is
-            // sent as "@ChargeNonRegisteredTax|3.5".
-            str = "@ChargeNonRegisteredTax";
-            str += "|" + dblVar1.ToString(CultureInfo.InvariantCulture); ;
-            i = IF_WRITE(str);
-            return i;
+            // A single invariant-format number, so 3.5 is sent as "@ChargeNonRegisteredTax|3.5".
+            xTxt = "@ChargeNonRegisteredTax";
+            xTxt += "|" + dblVar1.ToString(CultureInfo.InvariantCulture);
+            GenericReturn = IF_WRITE(xTxt);
+            return GenericReturn;
         }
 
         public int Perceptions(string strVar1, string strVar2, double dblVar3)
@@ -416,7 +415,7 @@ namespace FiscalNET
             xTxt = "@Perceptions";
             xTxt += "|" + strVar1;
             xTxt += "|" + strVar2;
-            xTxt += "|" + dblVar3.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar3.ToString(CultureInfo.InvariantCulture);
             GenericReturn = IF_WRITE(xTxt);
             return GenericReturn;
         }
@@ -453,7 +452,7 @@ namespace FiscalNET
             // Four fields, with the amount second and formatted with InvariantCulture.
             xTxt = "@TotalTender";
             xTxt += "|" + strVar1;
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + byVar3;
             xTxt += "|" + byVar4;
             GenericReturn = IF_WRITE(xTxt);
@@ -533,10 +532,10 @@ namespace FiscalNET
 
             xTxt = "@PrintEmbarkItem";
             xTxt += "|" + strVar1; 
-            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture); ;
+            xTxt += "|" + dblVar2.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + byVar3; 
             GenericReturn = IF_WRITE(xTxt);
-            return GenericReturn; ;
+            return GenericReturn;
         }
 
         public int PrintAccountItem(string strVar1, string strVar2, string strVar3, double dblVar4, double dblVar5, string byVar6)
@@ -549,8 +548,8 @@ namespace FiscalNET
             xTxt += "|" + strVar1;
             xTxt += "|" + strVar2;
             xTxt += "|" + strVar3;
-            xTxt += "|" + dblVar4.ToString(CultureInfo.InvariantCulture);; 
-            xTxt += "|" + dblVar5.ToString(CultureInfo.InvariantCulture);; 
+            xTxt += "|" + dblVar4.ToString(CultureInfo.InvariantCulture);
+            xTxt += "|" + dblVar5.ToString(CultureInfo.InvariantCulture);
             xTxt += "|" + byVar6; 
             GenericReturn = IF_WRITE(xTxt);
             return GenericReturn;
