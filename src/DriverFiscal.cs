@@ -121,12 +121,12 @@ namespace FiscalNET
         /// </summary>
         IntPtr m_hFiscalModule;
 
-        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-        internal static extern IntPtr LoadLibrary([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpFileName);
-        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-        internal static extern IntPtr GetProcAddress([System.Runtime.InteropServices.In] IntPtr hModule, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpProcName);
-        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-        internal static extern bool FreeLibrary([System.Runtime.InteropServices.In] IntPtr hModule);
+        [DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
+        internal static extern IntPtr LoadLibrary([In, MarshalAs(UnmanagedType.LPStr)] string lpFileName);
+        [DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
+        internal static extern IntPtr GetProcAddress([In] IntPtr hModule, [In, MarshalAs(UnmanagedType.LPStr)] string lpProcName);
+        [DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
+        internal static extern bool FreeLibrary([In] IntPtr hModule);
         /// <summary>
         /// Constructor de la clase
         /// </summary>
@@ -236,7 +236,7 @@ namespace FiscalNET
             // Selects whichever model the enumerator yields first as the default printer. If no
             // driver was found, the loop does not run, Printer stays empty and no module is
             // loaded.
-            System.Collections.IDictionaryEnumerator iter = (System.Collections.IDictionaryEnumerator)m_dict.GetEnumerator();
+            System.Collections.IDictionaryEnumerator iter = m_dict.GetEnumerator();
             while (iter.MoveNext())
             {
                 Printer = iter.Key.ToString();
@@ -272,7 +272,6 @@ namespace FiscalNET
         /// <returns> Delegado apuntando a la función a ejecutar</returns>
         T GetProcAddressEx<T>(IntPtr hModule, string strFunctionName)
         {
-            T procDelegate = default(T);
             IntPtr pFunc = GetProcAddress(hModule, strFunctionName);
             // A missing export gives null rather than an exception. Every caller must test the
             // delegate for null before use.
@@ -282,8 +281,7 @@ namespace FiscalNET
             }
             // The cast through object is needed because the generic T cannot be converted straight
             // from Delegate.
-            procDelegate = (T)(object)Marshal.GetDelegateForFunctionPointer(pFunc, typeof(T));
-            return procDelegate;
+            return (T)(object)Marshal.GetDelegateForFunctionPointer(pFunc, typeof(T));
         }
 
         /// <summary>
@@ -499,7 +497,6 @@ namespace FiscalNET
         public string IF_READ(Int32 nField)
         {
             Int32 nErrorCode = 0;
-            string strStr = string.Empty;
             IntPtr pStr = IntPtr.Zero;
 
             // "@NA" is returned both when no driver is loaded and when the field does not exist,
@@ -525,8 +522,7 @@ namespace FiscalNET
 
             // The string is copied into managed memory before the driver's buffer can be reused by
             // the next command.
-            strStr = Marshal.PtrToStringAnsi(pStr);
-            return strStr;
+            return Marshal.PtrToStringAnsi(pStr);
         }
         /// <summary>
         /// Envia comandos en formato @[COMANDO]|[PARÁMETRO1]|....|[PARÁMETRO]
